@@ -61,9 +61,9 @@ public class ButtonGDPR : MonoBehaviour
     IEnumerator updateText(string option)
     {
         // The option names a text asset under Resources/gdpr, such as "tos".
-        var txtAssets = (TextAsset)Resources.Load("gdpr/" + option);
+        var textAsset = (TextAsset)Resources.Load("gdpr/" + option);
 
-        contentText.text = txtAssets.text.Replace("#StudioName", Application.companyName);
+        contentText.text = textAsset.text.Replace("#StudioName", Application.companyName);
 
         contentText.supportRichText = true;
 
